@@ -1,0 +1,15 @@
+using Kingdee.BOS;
+using Kingdee.K3.Core.Mobile.Objects.NLP;
+using System.ServiceModel;
+
+namespace Kingdee.K3.FIN.Mobile.Contracts
+{
+    public interface IProductProfitNLPService
+    {
+        /// <summary>
+        /// Returns an untyped result; the parameter is named amoebaPara but is of type
+        /// ProductDimeProfitPara.
+        /// </summary>
+        object GetProductDimeProfitAnalysInfo(Context ctx, ProductDimeProfitPara amoebaPara);
+    }
+}
