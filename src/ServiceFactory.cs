@@ -1,6 +1,5 @@
 using System;
 using Kingdee.BOS;
-using Kingdee.BOS.Log;
 
 namespace Kingdee.K3.FIN.Mobile.Contracts
 {
@@ -20,7 +19,7 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         /// </summary>
         public static T GetService<T>(Context ctx)
         {
-            return GetService<T>(ctx, ctx.ServerUrl);
+            return GetService<T>(ctx, ctx?.ServerUrl);
         }
 
         /// <summary>

@@ -1,0 +1,12 @@
+// Stand-in for the host platform (Kingdee.BOS), which can't be had here: only the members that the
+// contracts library calls.
+
+namespace Kingdee.BOS.Core.Metadata
+{
+    /// <summary>
+    /// A form's metadata; it appears in signatures only.
+    /// </summary>
+    public class FormMetadata
+    {
+    }
+}
