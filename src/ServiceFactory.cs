@@ -10,7 +10,7 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
     public class ServiceFactory
     {
         /// <summary>
-        /// Registry shared by all callers; RegisterService replaces it each time it runs.
+        /// Registry shared by all callers; RegisterService sets it once, fully built.
         /// </summary>
         public static ServicesContainer _mapServer;
 
@@ -23,7 +23,7 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         }
 
         /// <summary>
-        /// Builds a fresh container rather than using the shared registry, and passes an empty url.
+        /// Resolves the service from the shared registry, and passes an empty url.
         /// </summary>
         public static T GetLocalService<T>()
         {
@@ -31,14 +31,13 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
             {
                 RegisterService();
             }
-            return new ServicesContainer().GetService<T>(typeof(T).AssemblyQualifiedName, "");
+            return _mapServer.GetService<T>(typeof(T).AssemblyQualifiedName, "");
         }
 
         /// <summary>
-        /// Never set to false in this class, so every remote lookup through GetService runs
-        /// RegisterService and rebuilds the registry.
+        /// Set to false once RegisterService has built the registry, so later lookups reuse it.
         /// </summary>
-        private static bool notRegistered = true;
+        private static volatile bool notRegistered = true;
 
         /// <summary>
         /// Throws when ctx is null, and also when the registry resolves no instance for T.
@@ -80,16 +79,18 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         public static void RegisterService()
         {
             
-            _mapServer = new ServicesContainer();
+            ServicesContainer map = new ServicesContainer();
             if (notRegistered)
             {
-                _mapServer.Add(typeof(IMobileFundService), "Kingdee.K3.FIN.Mobile.App.Core.MobileFundService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobileExpenseReimb), "Kingdee.K3.FIN.Mobile.App.Core.MobileExpenseReimbService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobileCommonService), "Kingdee.K3.FIN.Mobile.App.Core.MobileCommonService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobileDiagnose), "Kingdee.K3.FIN.Mobile.App.Core.MobileDiagnoseService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobileDiagnosePermission), "Kingdee.K3.FIN.Mobile.App.Core.MobileDiagnose.PermissionService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobilePayService), "Kingdee.K3.FIN.Mobile.App.Core.MobilePayService,Kingdee.K3.FIN.Mobile.App.Core");
-                _mapServer.Add(typeof(IMobileAmoebaService), "Kingdee.K3.FIN.Mobile.App.Core.MobileAmoebaService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileFundService), "Kingdee.K3.FIN.Mobile.App.Core.MobileFundService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileExpenseReimb), "Kingdee.K3.FIN.Mobile.App.Core.MobileExpenseReimbService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileCommonService), "Kingdee.K3.FIN.Mobile.App.Core.MobileCommonService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileDiagnose), "Kingdee.K3.FIN.Mobile.App.Core.MobileDiagnoseService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileDiagnosePermission), "Kingdee.K3.FIN.Mobile.App.Core.MobileDiagnose.PermissionService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobilePayService), "Kingdee.K3.FIN.Mobile.App.Core.MobilePayService,Kingdee.K3.FIN.Mobile.App.Core");
+                map.Add(typeof(IMobileAmoebaService), "Kingdee.K3.FIN.Mobile.App.Core.MobileAmoebaService,Kingdee.K3.FIN.Mobile.App.Core");
+                _mapServer = map;
+                notRegistered = false;
             }
         }
     }

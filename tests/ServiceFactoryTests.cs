@@ -22,6 +22,11 @@ namespace Kingdee.K3.FIN.Mobile.Contracts.Tests
             Assert.IsType<PermissionService>(ServiceFactory.GetService<IMobileDiagnosePermission>(ctx));
             Assert.IsType<MobilePayService>(ServiceFactory.GetService<IMobilePayService>(ctx));
             Assert.IsType<MobileAmoebaService>(ServiceFactory.GetService<IMobileAmoebaService>(ctx));
+
+            // A later lookup uses the registry as it stands rather than replacing it.
+            ServicesContainer registry = ServiceFactory._mapServer;
+            ServiceFactory.GetService<IMobileFundService>(ctx);
+            Assert.Same(registry, ServiceFactory._mapServer);
         }
 
         [Fact]

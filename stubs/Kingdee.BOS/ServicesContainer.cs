@@ -8,12 +8,12 @@ using System.Collections.Concurrent;
 namespace Kingdee.BOS
 {
     /// <summary>
-    /// Maps each contract to the assembly-qualified name of the class that implements it. The
-    /// registrations are shared by every container in the process.
+    /// Maps each contract to the assembly-qualified name of the class that implements it. Each
+    /// container holds its own registrations.
     /// </summary>
     public class ServicesContainer
     {
-        private static readonly ConcurrentDictionary<string, string> registrations = new ConcurrentDictionary<string, string>();
+        private readonly ConcurrentDictionary<string, string> registrations = new ConcurrentDictionary<string, string>();
 
         /// <summary>
         /// Registering a contract again replaces its entry.
