@@ -7,9 +7,8 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
     public interface IProductProfitNLPService
     {
         /// <summary>
-        /// Returns an untyped result; the parameter is named amoebaPara but is of type
-        /// ProductDimeProfitPara.
+        /// Returns an untyped result.
         /// </summary>
-        object GetProductDimeProfitAnalysInfo(Context ctx, ProductDimeProfitPara amoebaPara);
+        object GetProductDimeProfitAnalysInfo(Context ctx, ProductDimeProfitPara productProfitPara);
     }
 }
