@@ -31,7 +31,7 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         /// Reads one accounting unit and one account, one page at a time, using pageIndex and
         /// pageSize.
         /// </summary>
-        DynamicObjectCollection GetAmoebaBlcDetail(Context ctx, long bookId, long amoeabIds, long accountId, string yearPeriodFilter, string startToEndDate, int pageIndex, int pageSize);
+        DynamicObjectCollection GetAmoebaBlcDetail(Context ctx, long bookId, long amoeabId, long accountId, string yearPeriodFilter, string startToEndDate, int pageIndex, int pageSize);
 
         /// <summary>
         /// Takes the same organization, unit and period filters as the balance query.
@@ -45,7 +45,7 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         /// <summary>
         /// Returns a date paired with a balance for one unit and account in the period.
         /// </summary>
-        Tuple<DateTime, decimal> GetAmoebaBlcDetailBlc(Context ctx, long bookId, long amoeabIds, long accountId, string yearPeriodFilter);
+        Tuple<DateTime, decimal> GetAmoebaBlcDetailBlc(Context ctx, long bookId, long amoeabId, long accountId, string yearPeriodFilter);
         /// <summary>
         /// 获取计划数据
         /// </summary>

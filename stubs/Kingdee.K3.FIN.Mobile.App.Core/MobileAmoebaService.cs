@@ -15,10 +15,10 @@ namespace Kingdee.K3.FIN.Mobile.App.Core
         public List<Tuple<string, DateTime, DateTime>> GetAmBookYearAndPeriod(Context context, long bookId) => throw new NotSupportedException();
         public bool IsShowMobileSetbill(Context ctx, long bookid) => throw new NotSupportedException();
         public DynamicObjectCollection GetAmoeabBanlance(Context ctx, long bookId, List<long> orgs, List<long> amoeabIds, string yearPeriodFilter, string startDateEndDate) => throw new NotSupportedException();
-        public DynamicObjectCollection GetAmoebaBlcDetail(Context ctx, long bookId, long amoeabIds, long accountId, string yearPeriodFilter, string startToEndDate, int pageIndex, int pageSize) => throw new NotSupportedException();
+        public DynamicObjectCollection GetAmoebaBlcDetail(Context ctx, long bookId, long amoeabId, long accountId, string yearPeriodFilter, string startToEndDate, int pageIndex, int pageSize) => throw new NotSupportedException();
         public DynamicObjectCollection GetAmoeabProfitData(Context ctx, long bookId, List<long> orgs, List<long> amoeabIds, string yearPeriodFilter, string startToEndDate) => throw new NotSupportedException();
         public DynamicObjectCollection GetBaseDataInfo(Context ctx, string formId, List<long> ids, string filter = "") => throw new NotSupportedException();
-        public Tuple<DateTime, decimal> GetAmoebaBlcDetailBlc(Context ctx, long bookId, long amoeabIds, long accountId, string yearPeriodFilter) => throw new NotSupportedException();
+        public Tuple<DateTime, decimal> GetAmoebaBlcDetailBlc(Context ctx, long bookId, long amoeabId, long accountId, string yearPeriodFilter) => throw new NotSupportedException();
         public DynamicObjectCollection GetAmoeabPlannedData(Context ctx, long bookId, List<long> amoeabIds, string yearPeriodFilter) => throw new NotSupportedException();
         public DynamicObjectCollection GetAmoeabAccountIdData(Context ctx) => throw new NotSupportedException();
         public DynamicObjectCollection GetAmVoucherListByAmoeba(Context ctx, int bookId, int amoeabId, string yearPeriodFilter, string startToEndDate, int pageIndex, int pageSize) => throw new NotSupportedException();
