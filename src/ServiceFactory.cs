@@ -79,9 +79,9 @@ namespace Kingdee.K3.FIN.Mobile.Contracts
         public static void RegisterService()
         {
             
-            ServicesContainer map = new ServicesContainer();
             if (notRegistered)
             {
+                ServicesContainer map = new ServicesContainer();
                 map.Add(typeof(IMobileFundService), "Kingdee.K3.FIN.Mobile.App.Core.MobileFundService,Kingdee.K3.FIN.Mobile.App.Core");
                 map.Add(typeof(IMobileExpenseReimb), "Kingdee.K3.FIN.Mobile.App.Core.MobileExpenseReimbService,Kingdee.K3.FIN.Mobile.App.Core");
                 map.Add(typeof(IMobileCommonService), "Kingdee.K3.FIN.Mobile.App.Core.MobileCommonService,Kingdee.K3.FIN.Mobile.App.Core");
